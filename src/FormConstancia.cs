@@ -438,13 +438,14 @@ namespace AlumnoInscritoYHorario
         }
 
         /// <summary>
-        /// Este evento es unicamente para pasar el dato de CICLOS.SelectedValue a CICLOS.Text
+        /// Este evento pasa el dato de CICLOS.SelectedValue a CICLOS.Text y arranca el cambio de ciclo escolar mostrado
         /// </summary>
         /// <param name="sender">objeto que invoca el evento</param>
         /// <param name="e">argumentos del evento</param>
         private void comboBoxCICLOS_SelectedValueChanged(object sender, EventArgs e)
         {
             textBoxCICLOS.Text = comboBoxCICLOS.Text.ToString();
+            timerCambioCicloEscolarMostrado.Start();
         }
 
         /// <summary>
@@ -2118,9 +2119,7 @@ namespace AlumnoInscritoYHorario
                 total_semestres = Convert.ToInt32(tabla_plan_estudios.Rows[0]["total_periodos"].ToString());
 
             int nivel_ajustado = (nivel > total_semestres) ? total_semestres : nivel;
-            // This reads sem_actual.nivel, which stays -1 unless another letter builder set it
-            // earlier. So the common-core phrase follows that stored value, not nivel_ajustado.
-            String nivel_lemma = (informacion_constancia.alumno.sem_actual.nivel == 0) ? ", el que es obligatorio siendo <b>Tronco Común</b>" : "";
+            String nivel_lemma = (nivel_ajustado == 0) ? ", el que es obligatorio siendo <b>Tronco Común</b>" : "";
             #endregion
             #region COMPLETANDO VARIABLES
             informacion_renglon.resumen1 = "<p align=\"justify\" style=\"text-align:justify\"> " + "Que" + " " +
@@ -2379,7 +2378,7 @@ namespace AlumnoInscritoYHorario
             if (tabla_plan_estudios.Rows.Count > 0)
                 total_semestres = Convert.ToInt32(tabla_plan_estudios.Rows[0]["total_periodos"].ToString());
             int nivel_ajustado = (nivel > total_semestres) ? total_semestres : nivel;
-            string nivel_lemma = (informacion_constancia.alumno.sem_actual.nivel == 0) ? ", el que es obligatorio siendo <b>Tronco Común</b>" : "";
+            string nivel_lemma = (nivel_ajustado == 0) ? ", el que es obligatorio siendo <b>Tronco Común</b>" : "";
             #region inicializando variables
             limpiaInformacionRenglonInforme();
             #endregion
@@ -2984,12 +2983,15 @@ namespace AlumnoInscritoYHorario
 
         private void checkBoxCONDICION_ACADEMICA_CheckedChanged(object sender, EventArgs e)
         {
+            timerActualizaParametros.Start();
         }
         private void checkBoxPROMEDIO_SEMESTRE_ANTERIOR_CheckedChanged(object sender, EventArgs e)
         {
+            timerActualizaParametros.Start();
         }
         private void checkBoxPROMEDIO_GENERAL_CheckedChanged(object sender, EventArgs e)
         {
+            timerActualizaParametros.Start();
         }
 
         private void timerActualizaParametros_Tick(object sender, EventArgs e)
@@ -3011,10 +3013,12 @@ namespace AlumnoInscritoYHorario
 
         private void radioButtonPROMEDIO_ANTERIOR_CheckedChanged(object sender, EventArgs e)
         {
+            timerActualizaParametros_Buena_Conducta.Start();
         }
 
         private void radioButtonPROMEDIO_GENERAL_CheckedChanged(object sender, EventArgs e)
         {
+            timerActualizaParametros_Buena_Conducta.Start();
         }
 
         private void timerActualizaParametros_Buena_Conducta_Tick(object sender, EventArgs e)
