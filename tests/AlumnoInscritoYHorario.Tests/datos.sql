@@ -29,7 +29,7 @@ FROM calendario_semestre WHERE inicio_semestre <= current_date;
 
 -- 1001 inscrita en quinto, 1002 con actas AC/NA/NP/SD, 1003 pasante, 1005 de tronco comun.
 INSERT INTO alumno
-SELECT v.clave_unica, 'ISC', 2010, split_part(s.clave_ciclo_escolar, '-', 1)::numeric, v.nombre, v.paterno, v.materno, v.sexo, v.estatus, v.semestre, NULL,
+SELECT v.clave_unica, 'ISC', 2010, split_part(s.clave_ciclo_escolar, '-', 1)::numeric, v.nombre, v.paterno, v.materno, v.sexo, v.estatus, v.semestre, 'R',
        CASE WHEN v.clave_unica = 1001 THEN decode('iVBORw0KGgoAAAANSUhEUgAAAAYAAAAICAIAAABVpBlvAAAAEUlEQVR42mMwSFiAhhgGgxAA2Ig5ATSL9DkAAAAASUVORK5CYII=', 'base64') END
 FROM (VALUES (1001, 'ANA', 'GARCÍA', 'LÓPEZ', 'F', '1', 5, 4), (1002, 'LUIS', 'PÉREZ', 'RUIZ', 'M', '1', 5, 4),
              (1003, 'MARÍA', 'SOTO', 'LUNA', 'F', '6', 3, 4), (1005, 'PEDRO', 'DÍAZ', 'MORA', 'M', '1', 1, 0))
@@ -58,6 +58,8 @@ INSERT INTO inscripcion
 SELECT v.clave_unica, g.clave_habitat FROM (VALUES (1001, 'A501'), (1001, 'A502'), (1001, 'A401'), (1001, 'A402'),
        (1002, 'A501'), (1003, 'A301'), (1005, 'A101')) v(clave_unica, grupo)
 JOIN grupo g ON g.clave_habitat LIKE v.grupo || '-%' GROUP BY v.clave_unica, g.clave_habitat;
+
+DROP TABLE sem;
 
 INSERT INTO autoridad VALUES
  (2, 'SECRETARIO GENERAL DEL COLEGIO REGIONAL NORTEÑO', 'DRA.', 'ELENA', 'CRUZ', 'MORA', 'F', '2000-01-01', '2099-12-31'),
