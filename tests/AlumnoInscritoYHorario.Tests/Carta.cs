@@ -57,6 +57,15 @@ namespace AlumnoInscritoYHorario.Tests
             return Convert.ToDecimal(Ejecuta("SELECT generacion FROM alumno WHERE clave_unica = @p0", clave_unica));
         }
 
+        /// <summary>
+        /// El periodo del semestre que esta n semestres antes del de hoy, como lo escribe la carta.
+        /// </summary>
+        internal static string Periodo(int n, string s1, string s2)
+        {
+            return (string)Ejecuta("SELECT CASE periodo WHEN 'S1' THEN @p1 || split_part(clave_ciclo_escolar, '-', 1) ELSE @p2 || split_part(clave_ciclo_escolar, '-', 2) END " +
+                "FROM calendario_semestre WHERE inicio_semestre <= current_date ORDER BY inicio_semestre DESC OFFSET @p0 LIMIT 1", n, s1, s2);
+        }
+
         internal static object Ejecuta(string sql, params object[] valores)
         {
             using (NpgsqlConnection con = new NpgsqlConnection(Conexion))

@@ -15,15 +15,6 @@ namespace AlumnoInscritoYHorario.Tests
             return "UPDATE facultad SET id_dependencia = '" + id_dependencia + "';";
         }
 
-        /// <summary>
-        /// El periodo del semestre que esta n semestres antes del de hoy, como lo escribe la carta.
-        /// </summary>
-        private static string Periodo(int n, string s1, string s2)
-        {
-            return (string)Carta.Ejecuta("SELECT CASE periodo WHEN 'S1' THEN @p1 || split_part(clave_ciclo_escolar, '-', 1) ELSE @p2 || split_part(clave_ciclo_escolar, '-', 2) END " +
-                "FROM calendario_semestre WHERE inicio_semestre <= current_date ORDER BY inicio_semestre DESC OFFSET @p0 LIMIT 1", n, s1, s2);
-        }
-
         [Theory]
         [InlineData("011", "agosto - diciembre del", "agosto - diciembre ", "enero - junio del ")]
         [InlineData("019", "otoño del", "otoño del ", "primavera del ")]
@@ -33,7 +24,7 @@ namespace AlumnoInscritoYHorario.Tests
             {
                 string texto = carta.Texto;
                 Assert.Contains("Que MARÍA SOTO LUNA, fue alumna Regular en la carrera", texto);
-                Assert.Contains("Permaneció inscrita en esta institución del periodo " + inicio + " " + Carta.Generacion(1003) + " al periodo " + Periodo(2, s1, s2) + ".", texto);
+                Assert.Contains("Permaneció inscrita en esta institución del periodo " + inicio + " " + Carta.Generacion(1003) + " al periodo " + Carta.Periodo(2, s1, s2) + ".", texto);
                 Assert.Contains("Su estatus administrativo es de: como pasante.", texto);
                 Assert.DoesNotContain("Actualmente", texto);
             }
@@ -122,7 +113,7 @@ namespace AlumnoInscritoYHorario.Tests
                 string texto = carta.Texto;
                 Assert.Contains(esperado1, texto);
                 Assert.Contains(esperado2, texto);
-                Assert.Equal(anterior, texto.Contains("Su promedio del semestre anterior (" + Periodo(1, "agosto - diciembre ", "enero - junio ") + ")"));
+                Assert.Equal(anterior, texto.Contains("Su promedio del semestre anterior (" + Carta.Periodo(1, "agosto - diciembre ", "enero - junio ") + ")"));
                 Assert.Equal(general, texto.Contains("promedio General"));
             }
         }
@@ -167,7 +158,7 @@ namespace AlumnoInscritoYHorario.Tests
                 carta.Campo<ComboBox>("comboBoxCICLOS").SelectedIndex = 1;
                 Carta.Espera(500);
                 string texto = carta.Texto;
-                Assert.Contains("Su horario del periodo " + Periodo(1, "agosto - diciembre ", "enero - junio ") + " fue el que a continuación se menciona.", texto);
+                Assert.Contains("Su horario del periodo " + Carta.Periodo(1, "agosto - diciembre ", "enero - junio ") + " fue el que a continuación se menciona.", texto);
                 Assert.Contains("1. BASES DE DATOS Lun, Mar, Mie, Jue y Vie 07:00 - 08:00", texto);
                 Assert.Contains("2. REDES Martes y Jueves 12:30 - 14:00", texto);
                 Assert.DoesNotContain("COMPILADORES", texto);

@@ -58,8 +58,7 @@ namespace AlumnoInscritoYHorario.Tests
             using (Carta carta = new Carta("ALUMNO INSCRITO CON HORARIO", 1001))
             {
                 ComboBox ciclos = carta.Campo<ComboBox>("comboBoxCICLOS");
-                string actual = (string)Carta.Ejecuta("SELECT CASE periodo WHEN 'S1' THEN 'AGOSTO-DICIEMBRE ' || split_part(clave_ciclo_escolar, '-', 1) " +
-                    "ELSE 'ENERO-JUNIO ' || split_part(clave_ciclo_escolar, '-', 2) END FROM calendario_semestre WHERE current_date BETWEEN inicio_semestre AND fin_semestre");
+                string actual = Carta.Periodo(0, "AGOSTO-DICIEMBRE ", "ENERO-JUNIO ");
                 Assert.Equal(actual, ciclos.Items[0]);
                 Assert.Equal(Convert.ToInt32(Carta.Ejecuta("SELECT count(*) FROM calendario_semestre WHERE inicio_semestre BETWEEN make_date(@p0, 7, 31) AND current_date", (int)Carta.Generacion(1001))), ciclos.Items.Count);
                 string texto = carta.Texto;
