@@ -250,7 +250,7 @@ namespace AlumnoInscritoYHorario
             this.cicloEscolarActualTableAdapter.Connection.ConnectionString = cadena_conexion;
         }
 
-        private void inicializaInformacionConstancia(decimal clave_unica, string clave_carrera, decimal generacion, short clave_plan_estudios, string no_recibo, string tipo)
+        private bool inicializaInformacionConstancia(decimal clave_unica, string clave_carrera, decimal generacion, short clave_plan_estudios, string no_recibo, string tipo)
         {
             #region actualizacion de datos de promedio, situacion y nivel del alumno primero
             //si se marca error porque no hay calificaciones no importa, se continua con los datos basicos
@@ -361,14 +361,17 @@ namespace AlumnoInscritoYHorario
             }
             #endregion
             // Order matters here. The semester keys must exist before cargaDatosAlumno, which
-            // reads them for the previous-semester average and for the semester dates.
-            obtenSemestresDeInteres();
+            // reads them for the previous-semester average and for the semester dates. Without
+            // them nothing is loaded, and the caller gets false.
+            if (!obtenSemestresDeInteres())
+                return false;
             cargaDatosAlumno();
             informacion_constancia.no_recibo = no_recibo;
             // Defaults match the initial check box state: academic condition shown and both
             // averages requested.
             informacion_constancia.condicion = true;
             informacion_constancia.ciclo_promedio = "ANTERIOR~GENERAL";
+            return true;
         }
 
         #region manejo de ciclos escolares
@@ -869,7 +872,13 @@ namespace AlumnoInscritoYHorario
         private void timerInicia_Tick(object sender, EventArgs e)
         {
             timerInicia.Stop();
-            inicializaInformacionConstancia(_CLAVE_UNICA, _CLAVE_CARRERA, _GENERACION, _CLAVE_PLAN_ESTUDIOS, _NUM_RECIBO, _TIPO);
+            // Without the current semester the error was already shown, and the form closes
+            // without building anything.
+            if (!inicializaInformacionConstancia(_CLAVE_UNICA, _CLAVE_CARRERA, _GENERACION, _CLAVE_PLAN_ESTUDIOS, _NUM_RECIBO, _TIPO))
+            {
+                this.Close();
+                return;
+            }
             // The photo object is collapsed by default. Only the semester grades letter resizes it
             // to show the picture.
             crystalReport12.Section1.ReportObjects["fotografia"].Height = 0;
@@ -1292,8 +1301,9 @@ namespace AlumnoInscritoYHorario
                 informacion_constancia.alumno.sem_actual.nivel = nivel;
             informacion_constancia.alumno.sem_anterior.nivel = informacion_constancia.alumno.sem_actual.nivel - 1;
             #region leyenda de tronco comun
-            // Level 0 is the common core semester and gets the extra common-core phrase.
-            string nivel_lemma = (informacion_constancia.alumno.sem_actual.nivel == 0) ? ", el que es obligatorio siendo <b>Tronco Común</b>, &nbsp" : "";
+            // Level 0 is the common core semester and gets the extra common-core phrase. The phrase
+            // follows the previous semester, which is the one the letter names with its average.
+            string nivel_lemma = (informacion_constancia.alumno.sem_anterior.nivel == 0) ? ", el que es obligatorio siendo <b>Tronco Común</b>, &nbsp" : "";
             #endregion
             #endregion
             #region inicializando variables
@@ -1361,11 +1371,11 @@ namespace AlumnoInscritoYHorario
             {
                 if (informacion_constancia.condicion == true)
                 {
-                    complemento_promedio = ", donde obtuvo un <b>promedio general</b> como " + el_alumno + " " + regular + " de " + "&nbsp<b>" + promedioEnLetra(informacion_constancia.alumno.sem_anterior.promedio) + "</b> en el " + semestreEnLetra(informacion_constancia.alumno.sem_actual.nivel) + nivel_lemma + ".";
+                    complemento_promedio = ", donde obtuvo un <b>promedio general</b> como " + el_alumno + " " + regular + " de " + "&nbsp<b>" + promedioEnLetra(informacion_constancia.alumno.sem_anterior.promedio) + "</b> en el " + semestreEnLetra(informacion_constancia.alumno.sem_anterior.nivel) + nivel_lemma + ".";
                 }
                 else
                 {
-                    complemento_promedio = ", donde obtuvo un <b>promedio general</b> de " + "&nbsp<b>" + promedioEnLetra(informacion_constancia.alumno.sem_anterior.promedio) + "</b> en el " + semestreEnLetra(informacion_constancia.alumno.sem_actual.nivel) + nivel_lemma + ".";
+                    complemento_promedio = ", donde obtuvo un <b>promedio general</b> de " + "&nbsp<b>" + promedioEnLetra(informacion_constancia.alumno.sem_anterior.promedio) + "</b> en el " + semestreEnLetra(informacion_constancia.alumno.sem_anterior.nivel) + nivel_lemma + ".";
                 }
             }
             else if (informacion_constancia.ciclo_promedio == "")
@@ -2087,8 +2097,8 @@ namespace AlumnoInscritoYHorario
             limpiaInformacionRenglonInforme();
             #endregion
             #region COMPLETANDO VARIABLES
-            // Only an exact "SECRETARIA ESCOLAR" title switches the wording to ESCOLAR.
-            string cadena_abreviacion_secretaria = (informacion_constancia.autoridad1.cargo == "SECRETARIA ESCOLAR") ? "ESCOLAR" : "GENERAL";
+            // Only an exact "SECRETARIO ESCOLAR" or "SECRETARIA ESCOLAR" title switches the wording to ESCOLAR.
+            string cadena_abreviacion_secretaria = (informacion_constancia.autoridad1.cargo == "SECRETARIO ESCOLAR" || informacion_constancia.autoridad1.cargo == "SECRETARIA ESCOLAR") ? "ESCOLAR" : "GENERAL";
             #region clave de centro de trabajo de cada facultad
             string quien_suscribe = (informacion_constancia.autoridad1.sexo == Sexo.Hombre) ? "EL QUE SUSCRIBE SECRETARIO " + cadena_abreviacion_secretaria : "LA QUE SUSCRIBE SECRETARIA " + cadena_abreviacion_secretaria;
             informacion_renglon.encabezado2 = "<p align=\"justify\" style=\"text-align:justify\"> " + quien_suscribe + " DE LA " + _FACULTAD.ToUpper() + " CON CLAVE DE CENTRO DE TRABAJO " + _CLAVE_FACULTAD + " DEPENDIENTE DEL COLEGIO REGIONAL NORTEÑO." + " </p> <br> &nbsp <br> ";

@@ -119,7 +119,7 @@ namespace AlumnoInscritoYHorario.Tests
         }
 
         [Theory]
-        [InlineData(true, "radioButtonPROMEDIO_ANTERIOR", "donde obtuvo un promedio general como alumna regular de 9.5 (nueve.5) en el Quinto Semestre.")]
+        [InlineData(true, "radioButtonPROMEDIO_ANTERIOR", "donde obtuvo un promedio general como alumna regular de 9.5 (nueve.5) en el Cuarto Semestre.")]
         [InlineData(false, "radioButtonPROMEDIO_GENERAL", "donde tiene un promedio general de 8.75 (ocho.75) en la carrera.")]
         public void OpcionesDeLaCartaDeBuenaConducta(bool condicion, string promedio, string esperado)
         {

@@ -1,5 +1,6 @@
 using System;
 using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -35,6 +36,30 @@ namespace AlumnoInscritoYHorario.Tests
                 Assert.True(carta.Forma.IsDisposed);
                 Assert.Empty(carta.Renglones);
                 Assert.Equal(0L, Carta.Ejecuta("SELECT count(*) FROM promedio_alumno"));
+            }
+        }
+
+        [Fact]
+        public void SinSemestreDeHoyAvisaYCierraSinCarta()
+        {
+            bool aviso = false;
+            Timer cierra = new Timer { Interval = 50 };
+            cierra.Tick += delegate
+            {
+                Form mensaje = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "ERROR" && f.Visible);
+                if (mensaje == null)
+                    return;
+                cierra.Stop();
+                aviso = true;
+                mensaje.Close();
+            };
+            cierra.Start();
+            using (Carta carta = new Carta("ALUMNO INSCRITO", 1001, cambios: "UPDATE calendario_semestre SET inicio_semestre = current_date + 1 WHERE current_date BETWEEN inicio_semestre AND fin_semestre;"))
+            {
+                cierra.Dispose();
+                Assert.True(aviso);
+                Assert.True(carta.Forma.IsDisposed);
+                Assert.Empty(carta.Renglones);
             }
         }
 
