@@ -1,5 +1,6 @@
 // Lo que faltaba de escolarDataSet: el constructor del DataSet y las 20 tablas tipadas, cada una con
-// las columnas que leen sus renglones (escolarDataSet.Designer.cs y escolarDataSet.2.Designer.cs).
+// las columnas que leen sus renglones (escolarDataSet.FilasImpresionYSemestres.Designer.cs y
+// escolarDataSet.FilasAlumnoYCatalogos.Designer.cs).
 // Una consulta puede traer mas columnas; el llenado del adaptador las agrega.
 namespace AlumnoInscritoYHorario {
     
