@@ -139,14 +139,14 @@ namespace AlumnoInscritoYHorario
             public string autoridad6;
             public string autoridad7;
             public string autoridad8;
-            public string complenetos1;
-            public string complenetos2;
-            public string complenetos3;
-            public string complenetos4;
-            public string complenetos5;
-            public string complenetos6;
-            public string complenetos7;
-            public string complenetos8;
+            public string complementos1;
+            public string complementos2;
+            public string complementos3;
+            public string complementos4;
+            public string complementos5;
+            public string complementos6;
+            public string complementos7;
+            public string complementos8;
         }
         #endregion
         private InformacionBaseConstancia informacion_constancia;
@@ -601,7 +601,7 @@ namespace AlumnoInscritoYHorario
             {
                 promedio_detallado = 0;
             }
-            cragaSemestresAnalizados(promedio_detallado);
+            cargaSemestresAnalizados(promedio_detallado);
         }
 
         private string calculaPromedio(decimal clave_unica, string clave_ciclo_escolar, string clave_periodo, string clave_carrera, decimal clave_plan_estudios)
@@ -671,7 +671,7 @@ namespace AlumnoInscritoYHorario
         /// SE CALCULA EL SEMESTRE CORRESPONDIENTE AL DEL ALUMNO
         /// </summary>
         /// <param name="promedio">decimal correspondiente al promedio del último semestre cursado que sería el actual o el anterior según cuando lo mande imprimir el alumno</param>
-        private void cragaSemestresAnalizados(decimal promedio)
+        private void cargaSemestresAnalizados(decimal promedio)
         {
             #region carga de semestre actual y periodo(s) vacacional(es) en el que se cargaron materias, o el actual en dado caso
             // Row 0 is taken as the current semester and row 1, when present, as the previous one.
@@ -739,7 +739,7 @@ namespace AlumnoInscritoYHorario
         private string pasaFechaEnLetra(DateTime fecha)
         {
             string day_of_week = "";
-            string num_mes = "";
+            string nombre_mes = "";
             #region obtencion de dia de la semana
             if (fecha.DayOfWeek == DayOfWeek.Monday)
                 day_of_week = "lunes";
@@ -758,33 +758,33 @@ namespace AlumnoInscritoYHorario
             #endregion
             #region obtencion del mes
             if (fecha.Month == 1)
-                num_mes = "enero";
+                nombre_mes = "enero";
             else if (fecha.Month == 2)
-                num_mes = "febrero";
+                nombre_mes = "febrero";
             else if (fecha.Month == 3)
-                num_mes = "marzo";
+                nombre_mes = "marzo";
             else if (fecha.Month == 4)
-                num_mes = "abril";
+                nombre_mes = "abril";
             else if (fecha.Month == 5)
-                num_mes = "mayo";
+                nombre_mes = "mayo";
             else if (fecha.Month == 6)
-                num_mes = "junio";
+                nombre_mes = "junio";
             else if (fecha.Month == 7)
-                num_mes = "julio";
+                nombre_mes = "julio";
             else if (fecha.Month == 8)
-                num_mes = "agosto";
+                nombre_mes = "agosto";
             else if (fecha.Month == 9)
-                num_mes = "septiembre";
+                nombre_mes = "septiembre";
             else if (fecha.Month == 10)
-                num_mes = "octubre";
+                nombre_mes = "octubre";
             else if (fecha.Month == 11)
-                num_mes = "noviembre";
+                nombre_mes = "noviembre";
             else if (fecha.Month == 12)
-                num_mes = "diciembre";
+                nombre_mes = "diciembre";
             #endregion
             // The output looks like "jueves, 21 de mayo del 2013". Callers rely on the single
             // comma: Split(',')[1].Trim() leaves "21 de mayo del 2013".
-            return day_of_week + ", " + fecha.Day + " de " + num_mes + " del " + fecha.Year;
+            return day_of_week + ", " + fecha.Day + " de " + nombre_mes + " del " + fecha.Year;
         }
 
         /// <summary>
@@ -984,14 +984,14 @@ namespace AlumnoInscritoYHorario
             informacion_renglon.autoridad6 = "";
             informacion_renglon.autoridad7 = "";
             informacion_renglon.autoridad8 = "";
-            informacion_renglon.complenetos1 = "";
-            informacion_renglon.complenetos2 = "";
-            informacion_renglon.complenetos3 = "";
-            informacion_renglon.complenetos4 = "";
-            informacion_renglon.complenetos5 = "";
-            informacion_renglon.complenetos6 = "";
-            informacion_renglon.complenetos7 = "";
-            informacion_renglon.complenetos8 = "";
+            informacion_renglon.complementos1 = "";
+            informacion_renglon.complementos2 = "";
+            informacion_renglon.complementos3 = "";
+            informacion_renglon.complementos4 = "";
+            informacion_renglon.complementos5 = "";
+            informacion_renglon.complementos6 = "";
+            informacion_renglon.complementos7 = "";
+            informacion_renglon.complementos8 = "";
         }
 
         /// <summary>
@@ -1040,14 +1040,14 @@ namespace AlumnoInscritoYHorario
                                                        informacion_renglon.autoridad7, 
                                                        informacion_renglon.autoridad8, 
                                                        
-                                                       informacion_renglon.complenetos1, 
-                                                       informacion_renglon.complenetos2, 
-                                                       informacion_renglon.complenetos3, 
-                                                       informacion_renglon.complenetos4, 
-                                                       informacion_renglon.complenetos5, 
-                                                       informacion_renglon.complenetos6, 
-                                                       informacion_renglon.complenetos7, 
-                                                       informacion_renglon.complenetos8
+                                                       informacion_renglon.complementos1, 
+                                                       informacion_renglon.complementos2, 
+                                                       informacion_renglon.complementos3, 
+                                                       informacion_renglon.complementos4, 
+                                                       informacion_renglon.complementos5, 
+                                                       informacion_renglon.complementos6, 
+                                                       informacion_renglon.complementos7, 
+                                                       informacion_renglon.complementos8
                                                        
                                                       );
         }
@@ -1153,42 +1153,42 @@ namespace AlumnoInscritoYHorario
             #endregion
 
             #region tipo y obtenciones de fechas y ciclos escolares
-            string tipo_ssc = (informacion_constancia.alumno.grado_carrera == GradoCarrera.Licenciatura) ? "carrera" : ((informacion_constancia.alumno.grado_carrera == GradoCarrera.Especialidad) ? "especialidad" : "maestría");
-            DataTable ciclos_escolarex_examen = ultimoExamenYCicloCursadoTableAdapter.GetData(informacion_constancia.alumno.clave_unica, informacion_constancia.alumno.clave_carrera);
-            string ciclo_escolarex = "";
-            string periodoex = "";
+            string grado = (informacion_constancia.alumno.grado_carrera == GradoCarrera.Licenciatura) ? "carrera" : ((informacion_constancia.alumno.grado_carrera == GradoCarrera.Especialidad) ? "especialidad" : "maestría");
+            DataTable ultimo_examen = ultimoExamenYCicloCursadoTableAdapter.GetData(informacion_constancia.alumno.clave_unica, informacion_constancia.alumno.clave_carrera);
+            string ciclo_examen = "";
+            string periodo_examen = "";
             #region en AsignaManual
-            string acta1 = "";
+            string fecha_acta = "";
             // Each field is read on its own so that a missing exam row leaves blanks in the letter
             // instead of stopping it.
             try
             {
-                ciclo_escolarex = ciclos_escolarex_examen.Rows[0]["clave_ciclo_escolar"].ToString();
+                ciclo_examen = ultimo_examen.Rows[0]["clave_ciclo_escolar"].ToString();
             }
             catch
             {
-                ciclo_escolarex = "";
+                ciclo_examen = "";
             }
             try
             {
-                periodoex = ciclos_escolarex_examen.Rows[0]["periodo"].ToString();
+                periodo_examen = ultimo_examen.Rows[0]["periodo"].ToString();
             }
             catch
             {
-                periodoex = "";
+                periodo_examen = "";
             }
             try
             {
                 // Keeps only "day de month del year" from the act date.
-                acta1 = pasaFechaEnLetra(convierteStringADateTime(ciclos_escolarex_examen.Rows[0]["fecha_acta"].ToString())).Split(',')[1].Trim();
+                fecha_acta = pasaFechaEnLetra(convierteStringADateTime(ultimo_examen.Rows[0]["fecha_acta"].ToString())).Split(',')[1].Trim();
             }
             catch
             {
-                acta1 = "";
+                fecha_acta = "";
             }
             #endregion
-            string de_la_alumna = (informacion_constancia.alumno.sexo == Sexo.Hombre) ? "el Señor" : "la Señorita";
-            string del_alumno = (informacion_constancia.alumno.sexo == Sexo.Hombre) ? "al mismo" : "a la misma";
+            string el_senor = (informacion_constancia.alumno.sexo == Sexo.Hombre) ? "el Señor" : "la Señorita";
+            string al_mismo = (informacion_constancia.alumno.sexo == Sexo.Hombre) ? "al mismo" : "a la misma";
             #endregion
             #region inicializando variables
             limpiaInformacionRenglonInforme();
@@ -1196,23 +1196,23 @@ namespace AlumnoInscritoYHorario
             informacion_renglon.resumen6 = " <font size = \"+1\">" + " <p align=\"justify\" style=\"text-align:justify\">" +
                                            "  &nbsp &nbsp &nbsp &nbsp &nbsp &nbsp " +
                                            "Que" + " " +
-                                           de_la_alumna +
+                                           el_senor +
                                            " " +
                                            "&nbsp" +
                                            "<b>" + informacion_constancia.alumno.nombre + " " + informacion_constancia.alumno.apellido_paterno + " " + informacion_constancia.alumno.apellido_materno + "</b>, " +
                                            "aprobó en la " +
                                            "<b>" + _FACULTAD.ToUpper() + "</b>" +
                                            " " +
-                                           "dependiente de esta Universidad, la totalidad de las materias y prácticas correspondientes a la " + tipo_ssc + " de " +
+                                           "dependiente de esta Universidad, la totalidad de las materias y prácticas correspondientes a la " + grado + " de " +
                                            "<b>" + informacion_constancia.alumno.nombre_carrera.ToUpper() + "</b>, " +
                                            "de conformidad con el plan de estudios vigente para la misma, habiendo concluido sus estudios " +
                                            "en el ciclo escolar " + 
                                            "&nbsp" +
-                                           "<b>" + ciclo_escolarex +
+                                           "<b>" + ciclo_examen +
                                            "</b>" +
                                            " y aprobado su último examen con fecha del " +
                                            "&nbsp" +
-                                           "<b>" + acta1 +
+                                           "<b>" + fecha_acta +
                                            "</b>. " + "<br> &nbsp" + "  </p> ";
 
             insertaRenglonInforme(103);
@@ -1228,7 +1228,7 @@ namespace AlumnoInscritoYHorario
             informacion_renglon.resumen7 = " <font size = \"+1\">" + " <p align=\"justify\" style=\"text-align:justify\">" +
                                            " A petición " +
                                            sexo_del_int +
-                                           " para los fines legales que " + del_alumno + " convengan, se extiende " +
+                                           " para los fines legales que " + al_mismo + " convengan, se extiende " +
                                            "la presente " + "<b>CARTA DE PASANTE</b>" + " " +
                                            "en la ciudad de Villa Alameda, V.A., el día " +
                                            "&nbsp" +
@@ -1344,7 +1344,7 @@ namespace AlumnoInscritoYHorario
             limpiaInformacionRenglonInforme();
             #endregion
             #region frases segun sexo, grado, condicion y promedio
-            string de_la_alumna = (informacion_constancia.alumno.sexo == Sexo.Hombre) ? "el Señor" : "la Señorita";
+            string el_senor = (informacion_constancia.alumno.sexo == Sexo.Hombre) ? "el Señor" : "la Señorita";
             string grado = (informacion_constancia.alumno.grado_carrera == GradoCarrera.Licenciatura) ? "carrera" : ((informacion_constancia.alumno.grado_carrera == GradoCarrera.Especialidad) ? "especialidad" : "maestría");
             string inscrita = (informacion_constancia.alumno.sexo == Sexo.Hombre) ? "inscrito" : "inscrita";
             // A raw level above the plan total means the student already finished, so the past
@@ -1391,7 +1391,7 @@ namespace AlumnoInscritoYHorario
             }
             #endregion
             #region COMPLETANDO VARIABLES
-            informacion_renglon.resumen1 = "<p align=\"justify\" style=\"text-align:justify\"> " + "Que " + de_la_alumna + "&nbsp" + "<b>" + informacion_constancia.alumno.nombre + " " + informacion_constancia.alumno.apellido_paterno + " " + informacion_constancia.alumno.apellido_materno + "</b>" + " observó <b>buena conducta</b> en la " + grado + " de " + "<b>" + informacion_constancia.alumno.nombre_carrera + "</b>" + " en el tiempo que permaneció " + inscrita + " en esta Institución" + complemento_promedio +
+            informacion_renglon.resumen1 = "<p align=\"justify\" style=\"text-align:justify\"> " + "Que " + el_senor + "&nbsp" + "<b>" + informacion_constancia.alumno.nombre + " " + informacion_constancia.alumno.apellido_paterno + " " + informacion_constancia.alumno.apellido_materno + "</b>" + " observó <b>buena conducta</b> en la " + grado + " de " + "<b>" + informacion_constancia.alumno.nombre_carrera + "</b>" + " en el tiempo que permaneció " + inscrita + " en esta Institución" + complemento_promedio +
                                            " </p> <br> &nbsp <br> &nbsp <br> ";
             insertaRenglonInforme(104);
             #endregion
@@ -1406,7 +1406,7 @@ namespace AlumnoInscritoYHorario
             limpiaInformacionRenglonInforme();
             #endregion
             #region COMPLETANDO VARIABLES
-            informacion_renglon.complenetos1 = "<p align=\"center\"> " + "<b>" + _LEMA_FACULTAD + "</b>" + " </p> <br> &nbsp <br> &nbsp <br> &nbsp <br> &nbsp <br> &nbsp <br> &nbsp <br> &nbsp <br>  ";
+            informacion_renglon.complementos1 = "<p align=\"center\"> " + "<b>" + _LEMA_FACULTAD + "</b>" + " </p> <br> &nbsp <br> &nbsp <br> &nbsp <br> &nbsp <br> &nbsp <br> &nbsp <br> &nbsp <br>  ";
             insertaRenglonInforme(106);
             #endregion
 
@@ -1465,12 +1465,12 @@ namespace AlumnoInscritoYHorario
                 #region inicializando variables
                 limpiaInformacionRenglonInforme();
                 #endregion
-                informacion_renglon.complenetos2 = "<p align=\"left\">" + "<font size = \"-1\"> " + "No.de Recibo de Pago" + " " + informacion_constancia.no_recibo.ToString() + " " + "</p> <br> ";
+                informacion_renglon.complementos2 = "<p align=\"left\">" + "<font size = \"-1\"> " + "No.de Recibo de Pago" + " " + informacion_constancia.no_recibo.ToString() + " " + "</p> <br> ";
                 insertaRenglonInforme(110);
                 #region inicializando variables
                 limpiaInformacionRenglonInforme();
                 #endregion
-                informacion_renglon.complenetos3 = "<p align=\"left\">" + "<font size = \"-1\"> " + "c.c.p. Expediente" + " " + "</p> <br> &nbsp <br> &nbsp <br> ";
+                informacion_renglon.complementos3 = "<p align=\"left\">" + "<font size = \"-1\"> " + "c.c.p. Expediente" + " " + "</p> <br> &nbsp <br> &nbsp <br> ";
                 insertaRenglonInforme(111);
             }
             else
@@ -1478,12 +1478,12 @@ namespace AlumnoInscritoYHorario
                 #region inicializando variables
                 limpiaInformacionRenglonInforme();
                 #endregion
-                informacion_renglon.complenetos2 = "<p align=\"left\">" + "<font size = \"-1\"> " + " &nbsp " + " " + "</p> <br> ";
+                informacion_renglon.complementos2 = "<p align=\"left\">" + "<font size = \"-1\"> " + " &nbsp " + " " + "</p> <br> ";
                 insertaRenglonInforme(110);
                 #region inicializando variables
                 limpiaInformacionRenglonInforme();
                 #endregion
-                informacion_renglon.complenetos3 = "<p align=\"left\">" + "<font size = \"-1\"> " + " &nbsp " + " " + "</p> <br> &nbsp <br> &nbsp <br> ";
+                informacion_renglon.complementos3 = "<p align=\"left\">" + "<font size = \"-1\"> " + " &nbsp " + " " + "</p> <br> &nbsp <br> &nbsp <br> ";
                 insertaRenglonInforme(111);
             }
             #endregion
@@ -1491,7 +1491,7 @@ namespace AlumnoInscritoYHorario
             limpiaInformacionRenglonInforme();
             #endregion
             // The closing motto is the semester motto, printed last.
-            informacion_renglon.complenetos3 = "<p align=\"center\">" + "<font size = \"-3\"> " + "<b><i>" + informacion_constancia.lema + "</i></b>";
+            informacion_renglon.complementos3 = "<p align=\"center\">" + "<font size = \"-3\"> " + "<b><i>" + informacion_constancia.lema + "</i></b>";
             insertaRenglonInforme(112);
         }
         #endregion
@@ -1551,7 +1551,7 @@ namespace AlumnoInscritoYHorario
             limpiaInformacionRenglonInforme();
             #endregion
             #region obtencion de datos, definicion de parametros 
-            string de_la_alumno = (informacion_constancia.alumno.sexo == Sexo.Hombre) ? "alumno" : "alumna";
+            string el_alumno = (informacion_constancia.alumno.sexo == Sexo.Hombre) ? "alumno" : "alumna";
             string grado = (informacion_constancia.alumno.grado_carrera == GradoCarrera.Licenciatura) ? "carrera" : ((informacion_constancia.alumno.grado_carrera == GradoCarrera.Especialidad) ? "especialidad" : "maestría");
             string del_alumno = (informacion_constancia.alumno.sexo == Sexo.Hombre) ? "del alumno" : "de la alumna";
             string lo_que_condicion = (informacion_constancia.condicion) ? ((informacion_constancia.alumno.condicion == Condicion.Regular) ? " Regular " : " Irregular ") : "";
@@ -1624,7 +1624,7 @@ namespace AlumnoInscritoYHorario
             informacion_renglon.resumen1 = "<p align=\"justify\" style=\"text-align:justify\"> " + "Que" + " " +
                                            "<b>" + informacion_constancia.alumno.nombre + " " + informacion_constancia.alumno.apellido_paterno + " " + informacion_constancia.alumno.apellido_materno + "</b>" + "," + " " +
                                            estatus_alm +
-                                           " " + de_la_alumno + "" +
+                                           " " + el_alumno + "" +
                                            "<b>" + lo_que_condicion + "</b>" +
                                            " en la " + grado + " de " +
                                            "<b>" + informacion_constancia.alumno.nombre_carrera + "</b>" + "," + " "
@@ -1639,23 +1639,23 @@ namespace AlumnoInscritoYHorario
             if (estatus_alm != "es")
             {
                 #region ultimo semestre en el que estuvo inscrito
-                string ciclo_escolarNovelBajaM2014 = "";
+                string ultimo_periodo_inscrito = "";
                 try
                 {
                     DataTable ultimoSemestreInscrito = ultimoSemestreInscritoTableAdapter.GetData(informacion_constancia.alumno.clave_unica);
-                    string ciclo_escolarNovelBaja = ultimoSemestreInscrito.Rows[0]["clave_ciclo_escolar"].ToString();
-                    string[] cachos_ciclo = ciclo_escolarNovelBaja.Split('-');
-                    string periodoNovelBaja = ultimoSemestreInscrito.Rows[0]["periodo"].ToString();
+                    string ciclo_ultimo_semestre = ultimoSemestreInscrito.Rows[0]["clave_ciclo_escolar"].ToString();
+                    string[] cachos_ciclo = ciclo_ultimo_semestre.Split('-');
+                    string periodo_ultimo_semestre = ultimoSemestreInscrito.Rows[0]["periodo"].ToString();
                     // Faculty 019 names periods as otoño and primavera. The others use month
                     // ranges. S1 takes the first year of the cycle and S2 the second.
                     if (_ID_FACULTAD == "019")
-                        ciclo_escolarNovelBajaM2014 = (periodoNovelBaja == "S1") ? "otoño del" + " " + cachos_ciclo[0].Trim() : "primavera del" + " " + cachos_ciclo[1].Trim();
+                        ultimo_periodo_inscrito = (periodo_ultimo_semestre == "S1") ? "otoño del" + " " + cachos_ciclo[0].Trim() : "primavera del" + " " + cachos_ciclo[1].Trim();
                     else
-                        ciclo_escolarNovelBajaM2014 = (periodoNovelBaja == "S1") ? "agosto - diciembre" + " " + cachos_ciclo[0].Trim() : "enero - junio del" + " " + cachos_ciclo[1].Trim();
+                        ultimo_periodo_inscrito = (periodo_ultimo_semestre == "S1") ? "agosto - diciembre" + " " + cachos_ciclo[0].Trim() : "enero - junio del" + " " + cachos_ciclo[1].Trim();
                 }
                 catch
                 {
-                    ciclo_escolarNovelBajaM2014 = "";
+                    ultimo_periodo_inscrito = "";
                 }
                 string sexoInscrito = (informacion_constancia.alumno.sexo == Sexo.Hombre) ? "inscrito" : "inscrita";
                 #region inicializando variables
@@ -1667,7 +1667,7 @@ namespace AlumnoInscritoYHorario
                                                    " en esta institución del periodo" +
                                                    " " + "<b>" + "otoño del" + " " + informacion_constancia.alumno.generacion.ToString() + "</b>" +
                                                    " " + "al periodo" + " " + "&nbsp" +
-                                                   "<b>" + ciclo_escolarNovelBajaM2014 + "</b>" + "." +
+                                                   "<b>" + ultimo_periodo_inscrito + "</b>" + "." +
                                                    " </p> <br> &nbsp <br> ";
                 }
                 else
@@ -1676,7 +1676,7 @@ namespace AlumnoInscritoYHorario
                                                    " en esta institución del periodo" +
                                                    " " + "<b>" + "agosto - diciembre del" + " " + informacion_constancia.alumno.generacion.ToString() + "</b>" +
                                                    " " + "al periodo" + " " + "&nbsp" +
-                                                   "<b>" + ciclo_escolarNovelBajaM2014 + "</b>" + "." +
+                                                   "<b>" + ultimo_periodo_inscrito + "</b>" + "." +
                                                    " </p> <br> &nbsp <br> ";
                 }
                 insertaRenglonInforme(105);
@@ -1830,7 +1830,7 @@ namespace AlumnoInscritoYHorario
                 #region inicializando variables
                 limpiaInformacionRenglonInforme();
                 #endregion
-                informacion_renglon.complenetos1 = "<p align=\"center\"> " + "<b>" + _LEMA_FACULTAD + "</b>" + " </p> <br> &nbsp <br> &nbsp <br> &nbsp <br> " + ajuste_espaciamiento_blanco2 + automatico + automatico;
+                informacion_renglon.complementos1 = "<p align=\"center\"> " + "<b>" + _LEMA_FACULTAD + "</b>" + " </p> <br> &nbsp <br> &nbsp <br> &nbsp <br> " + ajuste_espaciamiento_blanco2 + automatico + automatico;
                 insertaRenglonInforme(109);
             }
             else
@@ -1838,7 +1838,7 @@ namespace AlumnoInscritoYHorario
                 #region inicializando variables
                 limpiaInformacionRenglonInforme();
                 #endregion
-                informacion_renglon.complenetos1 = "<p align=\"center\"> &nbsp <br> &nbsp " + "<b>" + _LEMA_FACULTAD + "</b>" + " </p> <br> &nbsp <br> &nbsp <br> &nbsp <br> " + ajuste_espaciamiento_blanco2 + automatico + automatico;
+                informacion_renglon.complementos1 = "<p align=\"center\"> &nbsp <br> &nbsp " + "<b>" + _LEMA_FACULTAD + "</b>" + " </p> <br> &nbsp <br> &nbsp <br> &nbsp <br> " + ajuste_espaciamiento_blanco2 + automatico + automatico;
                 insertaRenglonInforme(109);
             }
             #endregion
@@ -1856,11 +1856,11 @@ namespace AlumnoInscritoYHorario
                     informacion_renglon.autoridad1 = "<p align=\"center\">" + "<b>" + informacion_constancia.autoridad2.cargo + "</b>" + " </p> <br> ";
                     insertaRenglonInforme(110);
                     // An empty title prints no leading space before the name.
-                    String dos_puntos = (informacion_constancia.autoridad2.abreviatura.Trim() == "") ? "" : (informacion_constancia.autoridad2.abreviatura.Trim() + " ");
+                    String abreviatura = (informacion_constancia.autoridad2.abreviatura.Trim() == "") ? "" : (informacion_constancia.autoridad2.abreviatura.Trim() + " ");
                     #region inicializando variables
                     limpiaInformacionRenglonInforme();
                     #endregion
-                    informacion_renglon.autoridad2 = "<p align=\"center\"> " + "<b>" + dos_puntos + informacion_constancia.autoridad2.nombre + " " + informacion_constancia.autoridad2.apellido_paterno + " " + informacion_constancia.autoridad2.apellido_materno + "</b>" + " </p> <br> &nbsp <br> &nbsp <br>  " + ajuste_espaciamiento_blanco2 + automatico + automatico;
+                    informacion_renglon.autoridad2 = "<p align=\"center\"> " + "<b>" + abreviatura + informacion_constancia.autoridad2.nombre + " " + informacion_constancia.autoridad2.apellido_paterno + " " + informacion_constancia.autoridad2.apellido_materno + "</b>" + " </p> <br> &nbsp <br> &nbsp <br>  " + ajuste_espaciamiento_blanco2 + automatico + automatico;
                     insertaRenglonInforme(111);
                 }
                 else if (_ID_FACULTAD == "020")
@@ -1870,11 +1870,11 @@ namespace AlumnoInscritoYHorario
                     #endregion
                     informacion_renglon.autoridad1 = "<p align=\"center\">" + "<b>" + informacion_constancia.autoridad1.cargo + "</b>" + " </p> <br> ";
                     insertaRenglonInforme(110);
-                    String dos_puntos = (informacion_constancia.autoridad1.abreviatura.Trim() == "") ? "" : (informacion_constancia.autoridad1.abreviatura.Trim() + " ");
+                    String abreviatura = (informacion_constancia.autoridad1.abreviatura.Trim() == "") ? "" : (informacion_constancia.autoridad1.abreviatura.Trim() + " ");
                     #region inicializando variables
                     limpiaInformacionRenglonInforme();
                     #endregion
-                    informacion_renglon.autoridad2 = "<p align=\"center\"> " + "<b>" + dos_puntos + informacion_constancia.autoridad1.nombre + " " + informacion_constancia.autoridad1.apellido_paterno + " " + informacion_constancia.autoridad1.apellido_materno + "</b>" + " </p> <br> &nbsp <br> &nbsp <br>  " + ajuste_espaciamiento_blanco2 + automatico + automatico;
+                    informacion_renglon.autoridad2 = "<p align=\"center\"> " + "<b>" + abreviatura + informacion_constancia.autoridad1.nombre + " " + informacion_constancia.autoridad1.apellido_paterno + " " + informacion_constancia.autoridad1.apellido_materno + "</b>" + " </p> <br> &nbsp <br> &nbsp <br>  " + ajuste_espaciamiento_blanco2 + automatico + automatico;
                     insertaRenglonInforme(111);
                 }
                 else
@@ -1884,11 +1884,11 @@ namespace AlumnoInscritoYHorario
                     #endregion
                     informacion_renglon.autoridad1 = "<p align=\"right\">" + "<b>" + informacion_constancia.autoridad1.cargo + "</b>" + " </p> <br> ";
                     insertaRenglonInforme(110);
-                    String dos_puntos = (informacion_constancia.autoridad1.abreviatura.Trim() == "") ? "" : (informacion_constancia.autoridad1.abreviatura.Trim() + " ");
+                    String abreviatura = (informacion_constancia.autoridad1.abreviatura.Trim() == "") ? "" : (informacion_constancia.autoridad1.abreviatura.Trim() + " ");
                     #region inicializando variables
                     limpiaInformacionRenglonInforme();
                     #endregion
-                    informacion_renglon.autoridad2 = "<p align=\"right\"> " + "<b>" + dos_puntos + informacion_constancia.autoridad1.nombre + " " + informacion_constancia.autoridad1.apellido_paterno + " " + informacion_constancia.autoridad1.apellido_materno + "</b>" + " </p> <br> &nbsp <br> &nbsp <br>  " + ajuste_espaciamiento_blanco2 + automatico + automatico;
+                    informacion_renglon.autoridad2 = "<p align=\"right\"> " + "<b>" + abreviatura + informacion_constancia.autoridad1.nombre + " " + informacion_constancia.autoridad1.apellido_paterno + " " + informacion_constancia.autoridad1.apellido_materno + "</b>" + " </p> <br> &nbsp <br> &nbsp <br>  " + ajuste_espaciamiento_blanco2 + automatico + automatico;
                     insertaRenglonInforme(111);
                 }
             }
@@ -1974,12 +1974,12 @@ namespace AlumnoInscritoYHorario
                 #region inicializando variables
                 limpiaInformacionRenglonInforme();
                 #endregion
-                informacion_renglon.complenetos2 = "<p align=\"left\">" + "<font size = \"-1\"> " + "No.de Recibo de Pago" + " " + informacion_constancia.no_recibo + " " + "</p> <br> ";
+                informacion_renglon.complementos2 = "<p align=\"left\">" + "<font size = \"-1\"> " + "No.de Recibo de Pago" + " " + informacion_constancia.no_recibo + " " + "</p> <br> ";
                 insertaRenglonInforme(115);
                 #region inicializando variables
                 limpiaInformacionRenglonInforme();
                 #endregion
-                informacion_renglon.complenetos3 = "<p align=\"left\">" + "<font size = \"-1\"> " + "c.c.p. Expediente" + " " + "</p> <br> &nbsp <br> " + relleno_espaciamiento2 + ajuste_espaciamiento_blanco3;
+                informacion_renglon.complementos3 = "<p align=\"left\">" + "<font size = \"-1\"> " + "c.c.p. Expediente" + " " + "</p> <br> &nbsp <br> " + relleno_espaciamiento2 + ajuste_espaciamiento_blanco3;
                 insertaRenglonInforme(116);
             }
             else
@@ -1987,19 +1987,19 @@ namespace AlumnoInscritoYHorario
                 #region inicializando variables
                 limpiaInformacionRenglonInforme();
                 #endregion
-                informacion_renglon.complenetos2 = "<p align=\"left\">" + "<font size = \"-1\"> " + " &nbsp " + " " + "</p> <br> ";
+                informacion_renglon.complementos2 = "<p align=\"left\">" + "<font size = \"-1\"> " + " &nbsp " + " " + "</p> <br> ";
                 insertaRenglonInforme(115);
                 #region inicializando variables
                 limpiaInformacionRenglonInforme();
                 #endregion
-                informacion_renglon.complenetos3 = "<p align=\"left\">" + "<font size = \"-1\"> " + " &nbsp " + " " + "</p> <br> &nbsp <br> " + relleno_espaciamiento2 + ajuste_espaciamiento_blanco3;
+                informacion_renglon.complementos3 = "<p align=\"left\">" + "<font size = \"-1\"> " + " &nbsp " + " " + "</p> <br> &nbsp <br> " + relleno_espaciamiento2 + ajuste_espaciamiento_blanco3;
                 insertaRenglonInforme(116);
             }
             #endregion
             #region inicializando variables
             limpiaInformacionRenglonInforme();
             #endregion
-            informacion_renglon.complenetos3 = "<p align=\"center\">" + "<font size = \"-3\"> " + "<b><i>" + informacion_constancia.lema + "</i></b>";
+            informacion_renglon.complementos3 = "<p align=\"center\">" + "<font size = \"-3\"> " + "<b><i>" + informacion_constancia.lema + "</i></b>";
             insertaRenglonInforme(117);
         }
 
@@ -2116,7 +2116,7 @@ namespace AlumnoInscritoYHorario
             limpiaInformacionRenglonInforme();
             #endregion
             #region calculo de nivel
-            string de_la_alumno = (informacion_constancia.alumno.sexo == Sexo.Hombre) ? "alumno" : "alumna";
+            string el_alumno = (informacion_constancia.alumno.sexo == Sexo.Hombre) ? "alumno" : "alumna";
             string grado = (informacion_constancia.alumno.grado_carrera == GradoCarrera.Licenciatura) ? "carrera" : ((informacion_constancia.alumno.grado_carrera == GradoCarrera.Especialidad) ? "especialidad" : "maestría");
             string lo_que_condicion = (informacion_constancia.condicion) ? ((informacion_constancia.alumno.condicion == Condicion.Regular) ? " Regular " : " Irregular ") : "";
             DataTable tabla_nivel_actual = nivelActualTableAdapter.GetData(informacion_constancia.alumno.clave_unica, informacion_constancia.alumno.clave_carrera, informacion_constancia.alumno.clave_plan_estudios);
@@ -2134,7 +2134,7 @@ namespace AlumnoInscritoYHorario
             #region COMPLETANDO VARIABLES
             informacion_renglon.resumen1 = "<p align=\"justify\" style=\"text-align:justify\"> " + "Que" + " " +
                                            "<b>" + informacion_constancia.alumno.nombre + " " + informacion_constancia.alumno.apellido_paterno + " " + informacion_constancia.alumno.apellido_materno + "</b>" + "," + " " + "es "
-                                           + de_la_alumno + "" + "<b>" + lo_que_condicion + "</b>" + " en la "
+                                           + el_alumno + "" + "<b>" + lo_que_condicion + "</b>" + " en la "
                                            + grado + " de " + "<b>" + informacion_constancia.alumno.nombre_carrera + "</b>" + "," + " "
                                            + "con matrícula <b>" + dameGeneracionCompacta(informacion_constancia.alumno.generacion) + "-" + informacion_constancia.alumno.clave_unica.ToString() + ".</b>"
                                            + " " + "Actualmente está" + " " + "&nbsp" + "<b>" + estatusEnLetra(informacion_constancia.alumno.estatus) + "</b>"
@@ -2158,7 +2158,7 @@ namespace AlumnoInscritoYHorario
             limpiaInformacionRenglonInforme();
             #endregion
             #region COMPLETANDO VARIABLES
-            informacion_renglon.complenetos8 = "_____________________________________________________________________________________________________________________________________________________________________";
+            informacion_renglon.complementos8 = "_____________________________________________________________________________________________________________________________________________________________________";
             insertaRenglonInforme(106);
             #endregion
             //renglones de materias
@@ -2228,7 +2228,7 @@ namespace AlumnoInscritoYHorario
             limpiaInformacionRenglonInforme();
             #endregion
             #region COMPLETANDO VARIABLES
-            informacion_renglon.complenetos8 = "_____________________________________________________________________________________________________________________________________________________________________";
+            informacion_renglon.complementos8 = "_____________________________________________________________________________________________________________________________________________________________________";
             insertaRenglonInforme(200);
             #endregion
             #region inicializando variables
@@ -2255,7 +2255,7 @@ namespace AlumnoInscritoYHorario
                 limpiaInformacionRenglonInforme();
                 #endregion
                 #region COMPLETANDO VARIABLES
-                informacion_renglon.complenetos1 = "<p align=\"center\"> " + "<b>" + _LEMA_FACULTAD + "</b>" + " </p> <br> &nbsp <br> &nbsp <br> " + automatico_seleccion_n;
+                informacion_renglon.complementos1 = "<p align=\"center\"> " + "<b>" + _LEMA_FACULTAD + "</b>" + " </p> <br> &nbsp <br> &nbsp <br> " + automatico_seleccion_n;
                 insertaRenglonInforme(203);
                 #region inicializando variables
                 limpiaInformacionRenglonInforme();
@@ -2275,7 +2275,7 @@ namespace AlumnoInscritoYHorario
                 limpiaInformacionRenglonInforme();
                 #endregion
                 #region COMPLETANDO VARIABLES
-                informacion_renglon.complenetos1 = "<p align=\"center\">" + "  &nbsp <br> &nbsp <br> " + "<b>" + _LEMA_FACULTAD + "</b>" + " </p> <br> &nbsp <br> &nbsp <br> " + automatico_seleccion_n;
+                informacion_renglon.complementos1 = "<p align=\"center\">" + "  &nbsp <br> &nbsp <br> " + "<b>" + _LEMA_FACULTAD + "</b>" + " </p> <br> &nbsp <br> &nbsp <br> " + automatico_seleccion_n;
                 insertaRenglonInforme(203);
                 #region inicializando variables
                 limpiaInformacionRenglonInforme();
@@ -2315,12 +2315,12 @@ namespace AlumnoInscritoYHorario
                 #region inicializando variables
                 limpiaInformacionRenglonInforme();
                 #endregion
-                informacion_renglon.complenetos2 = "<p align=\"left\">" + "<font size = \"-1\"> " + "No.de Recibo de Pago" + " " + informacion_constancia.no_recibo + " " + "</p> <br> ";
+                informacion_renglon.complementos2 = "<p align=\"left\">" + "<font size = \"-1\"> " + "No.de Recibo de Pago" + " " + informacion_constancia.no_recibo + " " + "</p> <br> ";
                 insertaRenglonInforme(209);
                 #region inicializando variables
                 limpiaInformacionRenglonInforme();
                 #endregion
-                informacion_renglon.complenetos3 = "<p align=\"left\">" + "<font size = \"-1\"> " + "c.c.p. Expediente" + " " + "</p> <br> &nbsp <br> ";
+                informacion_renglon.complementos3 = "<p align=\"left\">" + "<font size = \"-1\"> " + "c.c.p. Expediente" + " " + "</p> <br> &nbsp <br> ";
                 insertaRenglonInforme(210);
             }
             else
@@ -2328,19 +2328,19 @@ namespace AlumnoInscritoYHorario
                 #region inicializando variables
                 limpiaInformacionRenglonInforme();
                 #endregion
-                informacion_renglon.complenetos2 = "<p align=\"left\">" + "<font size = \"-1\"> " + " &nbsp " + " " + "</p> <br> ";
+                informacion_renglon.complementos2 = "<p align=\"left\">" + "<font size = \"-1\"> " + " &nbsp " + " " + "</p> <br> ";
                 insertaRenglonInforme(209);
                 #region inicializando variables
                 limpiaInformacionRenglonInforme();
                 #endregion
-                informacion_renglon.complenetos3 = "<p align=\"left\">" + "<font size = \"-1\"> " + " &nbsp " + " " + "</p> <br> &nbsp <br> ";
+                informacion_renglon.complementos3 = "<p align=\"left\">" + "<font size = \"-1\"> " + " &nbsp " + " " + "</p> <br> &nbsp <br> ";
                 insertaRenglonInforme(210);
             }
             #endregion
             #region inicializando variables
             limpiaInformacionRenglonInforme();
             #endregion
-            informacion_renglon.complenetos3 = "<p align=\"center\">" + "<font size = \"-3\"> " + "<b><i>" + informacion_constancia.lema + "</i></b>";
+            informacion_renglon.complementos3 = "<p align=\"center\">" + "<font size = \"-3\"> " + "<b><i>" + informacion_constancia.lema + "</i></b>";
             insertaRenglonInforme(211);
             // Always returns 1, and the caller ignores it.
             return 1;
@@ -2352,9 +2352,9 @@ namespace AlumnoInscritoYHorario
         /// </summary>
         private void constancia_SemestreAnteriorYActual()
         {
-            string e = "";
-            string c = "";
-            string p = "";
+            string nombre_materia = "";
+            string calificacion = "";
+            string fecha_acta = "";
             #region fotografia
             // The photo table is filled in the same DataSet the report receives. The photo object
             // is then moved into view and given height.
@@ -2364,7 +2364,7 @@ namespace AlumnoInscritoYHorario
             #region inicializando variables
             limpiaInformacionRenglonInforme();
             #endregion
-            informacion_renglon.complenetos8 = "";
+            informacion_renglon.complementos8 = "";
             // Id 100 is an empty spacer, so the body starts below the photo.
             insertaRenglonInforme(100);
             #endregion
@@ -2376,7 +2376,7 @@ namespace AlumnoInscritoYHorario
             insertaRenglonInforme(101);
             #endregion
 
-            string de_la_alumna = (informacion_constancia.alumno.sexo == Sexo.Hombre) ? "alumno" : "alumna";
+            string el_alumno = (informacion_constancia.alumno.sexo == Sexo.Hombre) ? "alumno" : "alumna";
             string grado = (informacion_constancia.alumno.grado_carrera == GradoCarrera.Licenciatura) ? "carrera" : ((informacion_constancia.alumno.grado_carrera == GradoCarrera.Especialidad) ? "especialidad" : "maestría");
             string lo_que_condicion = (informacion_constancia.condicion) ? ((informacion_constancia.alumno.condicion == Condicion.Regular) ? " Regular " : " Irregular ") : "";
             DataTable tabla_nivel_actual = nivelActualTableAdapter.GetData(informacion_constancia.alumno.clave_unica, informacion_constancia.alumno.clave_carrera, informacion_constancia.alumno.clave_plan_estudios);
@@ -2398,7 +2398,7 @@ namespace AlumnoInscritoYHorario
             string quien_suscribe = (informacion_constancia.autoridad2.sexo == Sexo.Hombre) ? "El que suscribe Secretario Escolar" : "La que suscribe Secretaria Escolar";
             informacion_renglon.encabezado2 = "<p align=\"justify\" style=\"text-align:justify\"> " + quien_suscribe + " de la " + _FACULTAD + " con clave de centro de trabajo " + _CLAVE_FACULTAD + " dependiente del Colegio Regional Norteño, hace constar que " +
                                               "<b>" + informacion_constancia.alumno.nombre + " " + informacion_constancia.alumno.apellido_paterno + " " + informacion_constancia.alumno.apellido_materno + "</b>" + "," + " " + "es "
-                                              + de_la_alumna + "" + "<b>" + lo_que_condicion + "</b>" + " en la "
+                                              + el_alumno + "" + "<b>" + lo_que_condicion + "</b>" + " en la "
                                               + grado + " de " + "<b>" + informacion_constancia.alumno.nombre_carrera + "</b>" + "," + " "
                                               + "con matrícula <b>" + dameGeneracionCompacta(informacion_constancia.alumno.generacion) + "-" + informacion_constancia.alumno.clave_unica.ToString() + ".</b>"
                                               + " " + "Actualmente está" + " " + "&nbsp" + "<b>" + estatusEnLetra(informacion_constancia.alumno.estatus) + "</b>"
@@ -2416,7 +2416,7 @@ namespace AlumnoInscritoYHorario
                 limpiaInformacionRenglonInforme();
                 #endregion
                 #region COMPLETANDO VARIABLES
-                informacion_renglon.complenetos8 = "";
+                informacion_renglon.complementos8 = "";
                 insertaRenglonInforme(103);
                 #region inicializando variables
                 limpiaInformacionRenglonInforme();
@@ -2429,36 +2429,36 @@ namespace AlumnoInscritoYHorario
                 automatico = " &nbsp <br> ";
             #region materias del semestre anterior
             int hasta_aqui = 105;
-            bool dobleDetalleFNQ = false;
+            bool es_ultimo_de_materia = false;
             DataTable tabla_anterior = calificacionesPosSemestreTableAdapter.GetData(informacion_constancia.alumno.clave_unica, CICLO_ESCOLAR_ANTERIOR, PERIODO_ANTERIOR);
             int size_anterior = tabla_anterior.Rows.Count;
             int consecutivo = 1;
             for (int i = 0; i < size_anterior; i++)
             {
                 //solo se imprime el ultimo renglon de cada materia
-                dobleDetalleFNQ = false;
+                es_ultimo_de_materia = false;
                 // Only the last row of each clave_materia group is printed, so a subject with
                 // several exam records appears once with its final grade. This relies on the rows
                 // of one subject arriving next to each other. The last row of the table always
                 // closes its group.
                 if (i + 1 == tabla_anterior.Rows.Count)
-                    dobleDetalleFNQ = true;
+                    es_ultimo_de_materia = true;
                 else
                     if (tabla_anterior.Rows[i]["clave_materia"].ToString() != tabla_anterior.Rows[i + 1]["clave_materia"].ToString())
-                        dobleDetalleFNQ = true;
-                if (dobleDetalleFNQ)
+                        es_ultimo_de_materia = true;
+                if (es_ultimo_de_materia)
                 {
-                    e = tabla_anterior.Rows[i]["nombre_materia"].ToString().Trim().Replace("¥", "Ñ").Replace("Ð", "Ñ").Replace("¦", "Ü");
-                    c = formateaCalificacion(tabla_anterior.Rows[i]["calificacion"].ToString());
-                    p = convierteStringADateTime(tabla_anterior.Rows[i]["fecha_acta"].ToString()).ToShortDateString();
+                    nombre_materia = tabla_anterior.Rows[i]["nombre_materia"].ToString().Trim().Replace("¥", "Ñ").Replace("Ð", "Ñ").Replace("¦", "Ü");
+                    calificacion = formateaCalificacion(tabla_anterior.Rows[i]["calificacion"].ToString());
+                    fecha_acta = convierteStringADateTime(tabla_anterior.Rows[i]["fecha_acta"].ToString()).ToShortDateString();
                     #region inicializando variables
                     limpiaInformacionRenglonInforme();
                     #endregion
                     #region COMPLETANDO VARIABLES
                     informacion_renglon.materia1 = "<p align=\"center\">" + consecutivo.ToString().PadLeft(2, ' ') + " </p> <br> ";
-                    informacion_renglon.materia2 = "<p align=\"left\"> " + e + " </p> <br> ";
-                    informacion_renglon.materia3 = "<p align=\"left\"> " + c + " </p> <br> ";
-                    informacion_renglon.materia4 = "<p align=\"left\"> " + p + " </p> <br> ";
+                    informacion_renglon.materia2 = "<p align=\"left\"> " + nombre_materia + " </p> <br> ";
+                    informacion_renglon.materia3 = "<p align=\"left\"> " + calificacion + " </p> <br> ";
+                    informacion_renglon.materia4 = "<p align=\"left\"> " + fecha_acta + " </p> <br> ";
                     // Ids use the original row index plus 105, so skipped rows leave gaps. The
                     // printed number comes from consecutivo, which counts only printed subjects.
                     // Index 95 would reach the closing id 200.
@@ -2472,7 +2472,7 @@ namespace AlumnoInscritoYHorario
             limpiaInformacionRenglonInforme();
             #endregion
             #region COMPLETANDO VARIABLES
-            informacion_renglon.complenetos8 = "";
+            informacion_renglon.complementos8 = "";
             insertaRenglonInforme(200);
             #region inicializando variables
             limpiaInformacionRenglonInforme();
@@ -2495,12 +2495,12 @@ namespace AlumnoInscritoYHorario
             size_anterior += size_actual;
             for (int i = 0; i < size_actual; i++)
             {
-                e = tabla_actual.Rows[i]["nombre"].ToString().Trim().Replace("¥", "Ñ").Replace("Ð", "Ñ").Replace("¦", "Ü");
+                nombre_materia = tabla_actual.Rows[i]["nombre"].ToString().Trim().Replace("¥", "Ñ").Replace("Ð", "Ñ").Replace("¦", "Ü");
                 #region inicializando variables
                 limpiaInformacionRenglonInforme();
                 #endregion
                 informacion_renglon.materia5 = "<p align=\"center\">" + consecutivo.ToString().PadLeft(2, ' ') + " </p> <br> ";
-                informacion_renglon.materia6 = "<p align=\"left\"> " + e + " </p> <br> ";
+                informacion_renglon.materia6 = "<p align=\"left\"> " + nombre_materia + " </p> <br> ";
                 insertaRenglonInforme(i + hasta_aqui);
                 consecutivo++;
             }
@@ -2509,28 +2509,28 @@ namespace AlumnoInscritoYHorario
             limpiaInformacionRenglonInforme();
             #endregion
             #region COMPLETANDO VARIABLES
-            informacion_renglon.complenetos8 = "";
+            informacion_renglon.complementos8 = "";
             insertaRenglonInforme(300);
             //renglones en blanco para ajustar el espacio final segun el total de materias
             int ajuste_espaciamiento_blanco3 = (size_anterior >= 21) ? (0) : (21 - size_anterior) / 2;
-            String span_cinco_innecesario = "";
+            String espacios_finales = "";
             for (int iu = 0; iu < ajuste_espaciamiento_blanco3; iu++)
             {
-                span_cinco_innecesario = span_cinco_innecesario + " &nbsp <br> ";
+                espacios_finales = espacios_finales + " &nbsp <br> ";
             }
             #endregion
             #region inicializando variables
             limpiaInformacionRenglonInforme();
             #endregion
             #region COMPLETANDO VARIABLES
-            informacion_renglon.resumen3 = "<p align=\"justify\" style=\"text-align:justify\"> " + "A petición de la parte interesada para los fines legales que a la misma convengan, se extiende la presente" + " " + "<b>Constancia</b>" + " " + "en la ciudad de Villa Alameda, V.A., el día " + pasaNumerosDeFechaALetra(pasaFechaEnLetra(DateTime.Now)) + ". " + "</p> <br> &nbsp <br> " + span_cinco_innecesario;
+            informacion_renglon.resumen3 = "<p align=\"justify\" style=\"text-align:justify\"> " + "A petición de la parte interesada para los fines legales que a la misma convengan, se extiende la presente" + " " + "<b>Constancia</b>" + " " + "en la ciudad de Villa Alameda, V.A., el día " + pasaNumerosDeFechaALetra(pasaFechaEnLetra(DateTime.Now)) + ". " + "</p> <br> &nbsp <br> " + espacios_finales;
             #endregion
             insertaRenglonInforme(301);
             #region inicializando variables
             limpiaInformacionRenglonInforme();
             #endregion
             #region COMPLETANDO VARIABLES
-            informacion_renglon.complenetos1 = "<p align=\"center\"> " + "<b>" + _LEMA_FACULTAD + "</b>" + " </p> <br> &nbsp <br> " + span_cinco_innecesario + automatico;
+            informacion_renglon.complementos1 = "<p align=\"center\"> " + "<b>" + _LEMA_FACULTAD + "</b>" + " </p> <br> &nbsp <br> " + espacios_finales + automatico;
             insertaRenglonInforme(302);
             #endregion
             #region inicializando variables
@@ -2554,12 +2554,12 @@ namespace AlumnoInscritoYHorario
                 #region inicializando variables
                 limpiaInformacionRenglonInforme();
                 #endregion
-                informacion_renglon.complenetos2 = "<p align=\"left\">" + "<font size = \"-1\"> " + "No.de Recibo de Pago" + " " + informacion_constancia.no_recibo + " " + "</p> <br> ";
+                informacion_renglon.complementos2 = "<p align=\"left\">" + "<font size = \"-1\"> " + "No.de Recibo de Pago" + " " + informacion_constancia.no_recibo + " " + "</p> <br> ";
                 insertaRenglonInforme(305);
                 #region inicializando variables
                 limpiaInformacionRenglonInforme();
                 #endregion
-                informacion_renglon.complenetos3 = "<p align=\"left\">" + "<font size = \"-1\"> " + "c.c.p. Expediente" + " " + "</p> <br> &nbsp <br> ";
+                informacion_renglon.complementos3 = "<p align=\"left\">" + "<font size = \"-1\"> " + "c.c.p. Expediente" + " " + "</p> <br> &nbsp <br> ";
                 insertaRenglonInforme(306);
             }
             else
@@ -2567,19 +2567,19 @@ namespace AlumnoInscritoYHorario
                 #region inicializando variables
                 limpiaInformacionRenglonInforme();
                 #endregion
-                informacion_renglon.complenetos2 = "<p align=\"left\">" + "<font size = \"-1\"> " + " &nbsp " + " " + "</p> <br> ";
+                informacion_renglon.complementos2 = "<p align=\"left\">" + "<font size = \"-1\"> " + " &nbsp " + " " + "</p> <br> ";
                 insertaRenglonInforme(305);
                 #region inicializando variables
                 limpiaInformacionRenglonInforme();
                 #endregion
-                informacion_renglon.complenetos3 = "<p align=\"left\">" + "<font size = \"-1\"> " + " &nbsp " + " " + "</p> <br> &nbsp <br> ";
+                informacion_renglon.complementos3 = "<p align=\"left\">" + "<font size = \"-1\"> " + " &nbsp " + " " + "</p> <br> &nbsp <br> ";
                 insertaRenglonInforme(306);
             }
             #endregion
             #region inicializando variables
             limpiaInformacionRenglonInforme();
             #endregion
-            informacion_renglon.complenetos3 = "<p align=\"center\">" + "<font size = \"-3\"> " + "<b><i>" + informacion_constancia.lema + "</i></b>";
+            informacion_renglon.complementos3 = "<p align=\"center\">" + "<font size = \"-3\"> " + "<b><i>" + informacion_constancia.lema + "</i></b>";
             insertaRenglonInforme(307);
         }
 
@@ -2829,25 +2829,25 @@ namespace AlumnoInscritoYHorario
             string s;
             string forma_decimal = "";
             Int64 enteros;
-            int decenas;
-            double dgde_la_vida;
+            int centesimos;
+            double valor;
             // Non-numeric input returns an empty string instead of throwing.
             try
             {
-                dgde_la_vida = System.Convert.ToDouble(num);
+                valor = System.Convert.ToDouble(num);
             }
             catch
             {
                 return "";
             }
             #region obtencion de enteros fraccionarios
-            // decenas holds hundredths, not tens. For example, "21.5" gives 21 and 50, printed as
+            // centesimos holds the hundredths. For example, "21.5" gives 21 and 50, printed as
             // "VEINTIUNO CON 50/100".
-            enteros = Convert.ToInt64(Math.Truncate(dgde_la_vida));
-            decenas = Convert.ToInt32(Math.Round((dgde_la_vida - enteros) * 100, 2));
-            if (decenas > 0)
+            enteros = Convert.ToInt64(Math.Truncate(valor));
+            centesimos = Convert.ToInt32(Math.Round((valor - enteros) * 100, 2));
+            if (centesimos > 0)
             {
-                forma_decimal = " CON " + decenas.ToString() + "/100";
+                forma_decimal = " CON " + centesimos.ToString() + "/100";
             }
             #endregion
 
