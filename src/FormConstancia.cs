@@ -193,9 +193,9 @@ namespace AlumnoInscritoYHorario
             {
                 // Dashes in the stored faculty name are turned into spaces for the printed text.
                 _FACULTAD = facu_data.Rows[0]["nombre"].ToString().Trim().Replace("-", " ");
-                _CLAVE_FACULTAD = facu_data.Rows[0]["clave_facultad"].ToString().Trim().ToUpper(); ;
-                _ID_FACULTAD = facu_data.Rows[0]["id_dependencia"].ToString().Trim().ToUpper(); ;
-                _LEMA_FACULTAD = facu_data.Rows[0]["lema_facultad"].ToString().Trim().ToUpper(); ;
+                _CLAVE_FACULTAD = facu_data.Rows[0]["clave_facultad"].ToString().Trim().ToUpper();
+                _ID_FACULTAD = facu_data.Rows[0]["id_dependencia"].ToString().Trim().ToUpper();
+                _LEMA_FACULTAD = facu_data.Rows[0]["lema_facultad"].ToString().Trim().ToUpper();
             }
             bool obtener_recibo = true;
             // For faculty 011 these three letter types are issued without a receipt number. Every
@@ -378,7 +378,7 @@ namespace AlumnoInscritoYHorario
         private void calculaCicloMostrado()
         {
             //obtengo la seleccion de ciclo y periodo del comboBoxCICLOS
-            string ciclo_seleccionado = textBoxCICLOS.Text.ToString();
+            string ciclo_seleccionado = textBoxCICLOS.Text;
             if (ciclo_seleccionado == "") // es caso no se hayan ciclos
             {
                 PERIODO_MOSTRADO = "";
@@ -447,7 +447,7 @@ namespace AlumnoInscritoYHorario
         /// <param name="e">argumentos del evento</param>
         private void comboBoxCICLOS_SelectedValueChanged(object sender, EventArgs e)
         {
-            textBoxCICLOS.Text = comboBoxCICLOS.Text.ToString();
+            textBoxCICLOS.Text = comboBoxCICLOS.Text;
             timerCambioCicloEscolarMostrado.Start();
         }
 
@@ -461,7 +461,7 @@ namespace AlumnoInscritoYHorario
             // The timer is stopped first so the recalculation and the report run only once per
             // start.
             timerCambioCicloEscolarMostrado.Stop();
-            textBoxCICLOS.Text = comboBoxCICLOS.Text.ToString();
+            textBoxCICLOS.Text = comboBoxCICLOS.Text;
             // The shown cycle must be recomputed before the semester keys, which copy it for the
             // schedule letter.
             calculaCicloMostrado();
@@ -612,13 +612,12 @@ namespace AlumnoInscritoYHorario
             if (clave_ciclo_escolar == "" && clave_periodo == "")
             {
                 DataTable promedioGeneral = promedioGeneralTableAdapter.GetData(clave_unica, clave_carrera, clave_plan_estudios);
-                string promedio = (promedioGeneral.Rows.Count > 0) ? promedioGeneral.Rows[0]["promedio"].ToString() : "0";
-                return promedio;
+                return (promedioGeneral.Rows.Count > 0) ? promedioGeneral.Rows[0]["promedio"].ToString() : "0";
             }
             else
             {
                 string calif_cruda = "";
-                Califica.Calcula_PromedioxPeriodo(CADENA_CONEXION, clave_unica.ToString(), clave_carrera, clave_ciclo_escolar, Convert.ToInt16(clave_plan_estudios), clave_periodo, false, ref calif_cruda, (short)0, (short)0);
+                Califica.Calcula_PromedioxPeriodo(CADENA_CONEXION, clave_unica.ToString(), clave_carrera, clave_ciclo_escolar, Convert.ToInt16(clave_plan_estudios), clave_periodo, false, ref calif_cruda, 0, 0);
 
                 try
                 {
@@ -688,7 +687,7 @@ namespace AlumnoInscritoYHorario
             // -1 means the level has not been worked out yet. The letter builders overwrite it
             // from the level query.
             informacion_constancia.alumno.sem_actual.nivel = -1;
-            informacion_constancia.lema  = tabla_ciclos_escolares.Rows[0]["lema_semestre"].ToString();
+            informacion_constancia.lema = tabla_ciclos_escolares.Rows[0]["lema_semestre"].ToString();
             #endregion
             #region carga del semestre anterior
             if (tabla_ciclos_escolares.Rows.Count > 1)
@@ -802,8 +801,7 @@ namespace AlumnoInscritoYHorario
                 // does not parse returns DateTime(0), which is 1 January of year 1, instead of
                 // throwing.
                 string[] pedazos_fecha = str_fecha.Split('/', ' ');
-                DateTime tiempo = new DateTime(Convert.ToInt32(pedazos_fecha[2]), Convert.ToInt32(pedazos_fecha[1]), Convert.ToInt32(pedazos_fecha[0]));
-                return tiempo;
+                return new DateTime(Convert.ToInt32(pedazos_fecha[2]), Convert.ToInt32(pedazos_fecha[1]), Convert.ToInt32(pedazos_fecha[0]));
             }
             catch
             {
@@ -853,7 +851,7 @@ namespace AlumnoInscritoYHorario
         #endregion
         #endregion
 
-        #region eventos principales1
+        #region eventos principales
         /// <summary>
         /// Si no se capturo numero de recibo se cierra el formulario; si no, arranca la generacion del reporte
         /// </summary>
@@ -905,12 +903,11 @@ namespace AlumnoInscritoYHorario
             }
             else if (informacion_constancia.tipo_constancia == TipoDeConstancia.AlumnoInscritoConHorario)
             {
-                textBoxCICLOS.Text = comboBoxCICLOS.Text.ToString();
+                textBoxCICLOS.Text = comboBoxCICLOS.Text;
                 calculaCicloMostrado();
                 // A false result means the error was already shown to the user, so no report is
                 // built.
-                bool obten = obtenSemestresDeInteres();
-                if (obten) // si no es asi ahi se imprimió directamente un mensaje con el error y el reporte simplemente no se ejecuta
+                if (obtenSemestresDeInteres()) // si no es asi ahi se imprimió directamente un mensaje con el error y el reporte simplemente no se ejecuta
                     generaReporte();
             }
             else if (informacion_constancia.tipo_constancia == TipoDeConstancia.CalificacionesAnterioresYHorarioActual)
@@ -1465,7 +1462,7 @@ namespace AlumnoInscritoYHorario
                 #region inicializando variables
                 limpiaInformacionRenglonInforme();
                 #endregion
-                informacion_renglon.complementos2 = "<p align=\"left\">" + "<font size = \"-1\"> " + "No.de Recibo de Pago" + " " + informacion_constancia.no_recibo.ToString() + " " + "</p> <br> ";
+                informacion_renglon.complementos2 = "<p align=\"left\">" + "<font size = \"-1\"> " + "No.de Recibo de Pago" + " " + informacion_constancia.no_recibo + " " + "</p> <br> ";
                 insertaRenglonInforme(110);
                 #region inicializando variables
                 limpiaInformacionRenglonInforme();
@@ -2020,8 +2017,8 @@ namespace AlumnoInscritoYHorario
             }
             else
             {
-                string p = (comboBoxCICLOS.Text.ToString().Contains("AGOSTO")) ? "agosto - diciembre " : "enero - junio ";
-                p = p + comboBoxCICLOS.Text.ToString().Trim().Split(' ')[1];
+                string p = (comboBoxCICLOS.Text.Contains("AGOSTO")) ? "agosto - diciembre " : "enero - junio ";
+                p = p + comboBoxCICLOS.Text.Trim().Split(' ')[1];
                 anotacion = ". " + "Su horario del periodo" + " " + "<b>" + p + "</b>" + " " + "fue el que a continuación se menciona." + " ";
             }
             return anotacion;
@@ -3009,7 +3006,7 @@ namespace AlumnoInscritoYHorario
             timerActualizaParametros.Stop();
             // Copies the check boxes into the flags the letter builders read. The two average
             // boxes give "ANTERIOR~GENERAL", "ANTERIOR", "GENERAL" or "" (none).
-            informacion_constancia.condicion = checkBoxCONDICION_ACADEMICA.Checked ? true : false;
+            informacion_constancia.condicion = checkBoxCONDICION_ACADEMICA.Checked;
 
             if (checkBoxPROMEDIO_SEMESTRE_ANTERIOR.Checked == true && checkBoxPROMEDIO_GENERAL.Checked == true)
                 informacion_constancia.ciclo_promedio = "ANTERIOR~GENERAL";
